@@ -39,7 +39,7 @@ public class StartMenuInterface : MenuInterface
 		}
 		else if(_go)
 		{
-			if((Time.timeSinceLevelLoad > _goTime))
+			if(Time.timeSinceLevelLoad > _goTime)
 			{
 				_go = false;
 				Application.LoadLevel("start up");
